@@ -11,7 +11,6 @@ using System.Windows.Media.Imaging;
 using ColorController;
 using System.Windows.Media.Media3D;
 using System.Windows.Forms;
-using Map = System.Windows.Media.Imaging.BitmapSource;
 
 namespace APT_calibrator_tool
 {
